@@ -97,17 +97,6 @@ namespace torneTec.MDLDParameterizationInternalLib
     }
 
     [TypeLibType(TypeLibTypeFlags.FHidden), ClassInterface(ClassInterfaceType.None)]
-    public sealed class __VariantMainComponentsEvents_SinkHelper : __VariantMainComponentsEvents
-    {
-        public int m_dwCookie;
-
-        internal __VariantMainComponentsEvents_SinkHelper()
-        {
-            this.m_dwCookie = 0;
-        }
-    }
-
-    [TypeLibType(TypeLibTypeFlags.FHidden), ClassInterface(ClassInterfaceType.None)]
     public sealed class __VariantOptionEvents_SinkHelper : __VariantOptionEvents
     {
         public int m_dwCookie;
