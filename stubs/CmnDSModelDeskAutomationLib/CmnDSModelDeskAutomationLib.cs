@@ -218,17 +218,17 @@ namespace torneTec.CmnDSModelDeskAutomationLib
 	{
 	}
 
-	[ComImport, Guid("338947D5-1A6F-408E-B714-7C4F5363722D"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	[ComImport, Guid("3300F5EB-FF2F-4226-958D-74819F4DD359"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface MatrixValue : IMAMatrixValue
 	{
 	}
 
-	[ComImport, Guid("34595767-4F03-45C1-B2A5-4284FCE05053"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	[ComImport, Guid("DB4927EF-451C-48EF-AC7F-AED098F9D8F9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface ParameterSet : IMAParameterSet
 	{
 	}
 
-	[ComImport, Guid("9EA25290-DABE-488D-9A72-166DF79F9918"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	[ComImport, Guid("60352C73-4467-4C8E-A422-54DB13AD2D3C"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface ActiveParameterSet : IMAActiveParameterSet
 	{
 	}

@@ -55,7 +55,7 @@ namespace HostStandIn
 		}
 	}
 
-	public class VariantSelectionsStandIn : VariantSelections
+	public class VariantSelectionsStandIn : VariantSelections, IDSVariantSelectionsInternal
 	{
 		/// <summary>The option selected for each main component.</summary>
 		public readonly Dictionary<string, string> Selections = new Dictionary<string, string>();
