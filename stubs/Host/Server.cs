@@ -14,6 +14,14 @@ namespace HostStandIn
 		[DllImport("ole32.dll")]
 		private static extern int RegisterClassFactory(byte[] clsid, ClassFactory factory);
 
+		/// <summary>A coclass of the stand-in's own, serving whatever AsComObject hands it.</summary>
+		[ComImport, Guid("038B3BF5-31BD-46EA-A36A-CF7EC135A05E")]
+		private class ComObjectClass
+		{
+		}
+
+		private static object served;
+
 		// The native side keeps only the function pointers, so the delegates are kept alive here.
 		private static readonly List<ClassFactory> factories = new List<ClassFactory>();
 
@@ -25,6 +33,7 @@ namespace HostStandIn
 				{
 					return;
 				}
+				Add<ComObjectClass>(() => served);
 				Add<ReferenceModelClass>(() => new ReferenceModelStandIn());
 				Add<ReferenceParameterDescriptionClass>(() => new ReferenceParameterDescriptionStandIn());
 				Add<ReferenceProcessingParametersClass>(() => new ReferenceProcessingParametersStandIn());
@@ -56,11 +65,29 @@ namespace HostStandIn
 			}
 		}
 
-		internal static void Add<TClass>(Func<object> create)
+		private static void Add<TClass>(Func<object> create)
 		{
 			ClassFactory factory = () => Marshal.GetIUnknownForObject(create());
 			factories.Add(factory);
 			Marshal.ThrowExceptionForHR(RegisterClassFactory(typeof(TClass).GUID.ToByteArray(), factory));
+		}
+
+		/// <summary>A COM object (an RCW, as the host's would be) over a stand-in object.</summary>
+		internal static object AsComObject(object standIn)
+		{
+			Register();
+			lock (factories)
+			{
+				served = standIn;
+				try
+				{
+					return new ComObjectClass();
+				}
+				finally
+				{
+					served = null;
+				}
+			}
 		}
 
 		/// <summary>The stand-in object behind a coclass instance, to read what reached it.</summary>
