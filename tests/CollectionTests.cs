@@ -15,10 +15,7 @@ namespace Tests
 		private static SubComponentInstanceInfoClass Info(string mpApplicationName, int originalInstanceID, string subComponent)
 		{
 			SubComponentInstanceInfoClass info = new SubComponentInstanceInfoClass();
-			SubComponentInstanceInfoStandIn host = Server.StandIn<SubComponentInstanceInfoStandIn>(info);
-			host.MPApplicationName = mpApplicationName;
-			host.OriginalInstanceID = originalInstanceID;
-			host.SubComponent = subComponent;
+			SubComponentInstanceInfoStandIn.Set(info, mpApplicationName, originalInstanceID, subComponent);
 			return info;
 		}
 

@@ -13,6 +13,15 @@ namespace HostStandIn
 		public string SubComponent;
 		public int NewInstanceID;
 
+		/// <summary>Gives the stand-in behind an instance info the values that the host holds for it.</summary>
+		public static void Set(SubComponentInstanceInfo info, string mpApplicationName, int originalInstanceID, string subComponent)
+		{
+			SubComponentInstanceInfoStandIn host = Server.StandIn<SubComponentInstanceInfoStandIn>(info);
+			host.MPApplicationName = mpApplicationName;
+			host.OriginalInstanceID = originalInstanceID;
+			host.SubComponent = subComponent;
+		}
+
 		public SubComponentInstanceInfo Clone()
 		{
 			return (SubComponentInstanceInfo)MemberwiseClone();
