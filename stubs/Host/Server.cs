@@ -73,7 +73,7 @@ namespace HostStandIn
 		}
 
 		/// <summary>A COM object (an RCW, as the host's would be) over a stand-in object.</summary>
-		internal static object AsComObject(object standIn)
+		public static object AsComObject(object standIn)
 		{
 			Register();
 			lock (factories)
