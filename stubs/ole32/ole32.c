@@ -11,13 +11,22 @@ typedef void *(*class_factory)(void);
 static struct { unsigned char clsid[16]; class_factory factory; } classes[MAX_CLASSES];
 static int class_count;
 
-long RegisterClassFactory(const unsigned char *clsid, class_factory factory)
+/* The index under which a CLSID is registered, -1 where it is not. */
+static int find_class(const unsigned char *clsid)
 {
 	for (int i = 0; i < class_count; i++) {
-		if (memcmp(classes[i].clsid, clsid, 16) == 0) {
-			classes[i].factory = factory;
-			return 0;
-		}
+		if (memcmp(classes[i].clsid, clsid, 16) == 0)
+			return i;
+	}
+	return -1;
+}
+
+long RegisterClassFactory(const unsigned char *clsid, class_factory factory)
+{
+	int i = find_class(clsid);
+	if (i >= 0) {
+		classes[i].factory = factory;
+		return 0;
 	}
 	if (class_count == MAX_CLASSES)
 		return E_OUTOFMEMORY;
@@ -29,11 +38,10 @@ long RegisterClassFactory(const unsigned char *clsid, class_factory factory)
 long CoCreateInstance(const unsigned char *clsid, void *outer, unsigned int context, const void *iid, void **object)
 {
 	(void)outer; (void)context; (void)iid;
-	for (int i = 0; i < class_count; i++) {
-		if (memcmp(classes[i].clsid, clsid, 16) == 0) {
-			*object = classes[i].factory();
-			return 0;
-		}
+	int i = find_class(clsid);
+	if (i >= 0) {
+		*object = classes[i].factory();
+		return 0;
 	}
 	*object = 0;
 	return REGDB_E_CLASSNOTREG;
