@@ -174,9 +174,9 @@ namespace torneTec.MDLDParameterizationInternalLib
 		/// </summary>
 		public void Dispose()
 		{
-			// Finalize() runs the teardown from the provider's other partial part;
-			// SuppressFinalize keeps the collector from running that teardown a second time on the
-			// same object.
+			// Finalize() runs the teardown from the provider's other partial part. It is an
+			// ordinary method there, not a finalizer, so the collector never runs it and Dispose
+			// is the only teardown.
 			Finalize();
 			System.GC.SuppressFinalize(this);
 		}
@@ -242,8 +242,7 @@ namespace torneTec.MDLDParameterizationInternalLib
 		/// </summary>
 		public void Dispose()
 		{
-			// This uses the same teardown from the other partial part, and SuppressFinalize keeps
-			// it from running twice.
+			// This uses the same teardown from the other partial part, which only Dispose runs.
 			Finalize();
 			System.GC.SuppressFinalize(this);
 		}
