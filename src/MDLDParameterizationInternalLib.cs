@@ -82,7 +82,7 @@ namespace torneTec.MDLDParameterizationInternalLib
 			// point.
 			Guid tmpIID = new Guid(0x7090b47f, 0xf682, 0x4527, 0x9c, 0xb2, 0x24, 0xb9, 0x7a, 0x7c, 0xa1, 0x38);
 			((IConnectionPointContainer) m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-			m_ConnectionPoint = (IConnectionPoint) tmpConnectionPoint;
+			m_ConnectionPoint = tmpConnectionPoint;
 			m_aEventSinkHelpers = new ArrayList();				
 		}
 
@@ -223,7 +223,7 @@ namespace torneTec.MDLDParameterizationInternalLib
 			// FindConnectionPoint to succeed.
 			Guid tmpIID = new Guid(0x5475602a, 0x29cb, 0x49fb, 0xb7, 0x59, 0x4a, 0x35, 0x0e, 0x66, 0xb3, 0x6f);
 			((IConnectionPointContainer) m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-			m_ConnectionPoint = (IConnectionPoint) tmpConnectionPoint;
+			m_ConnectionPoint = tmpConnectionPoint;
 			m_aEventSinkHelpers = new ArrayList();				
 		}
 
@@ -285,7 +285,7 @@ namespace torneTec.MDLDParameterizationInternalLib
 			// mismatch makes the lookup fail.
 			Guid tmpIID = new Guid(0xd5bbc170, 0x4cac, 0x480e, 0x8a, 0x4e, 0x7e, 0x90, 0xaf, 0xf8, 0x97, 0x07);
 			((IConnectionPointContainer) m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-			m_ConnectionPoint = (IConnectionPoint) tmpConnectionPoint;
+			m_ConnectionPoint = tmpConnectionPoint;
 			m_aEventSinkHelpers = new ArrayList();				
 		}
 
@@ -345,7 +345,7 @@ namespace torneTec.MDLDParameterizationInternalLib
 			// This IID must match the event interface of this provider for the lookup to succeed.
 			Guid tmpIID = new Guid(0x2c285371, 0x8803, 0x4230, 0x81, 0x0d, 0xdb, 0x0e, 0x83, 0x30, 0xac, 0x2e);
 			((IConnectionPointContainer) m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-			m_ConnectionPoint = (IConnectionPoint) tmpConnectionPoint;
+			m_ConnectionPoint = tmpConnectionPoint;
 			m_aEventSinkHelpers = new ArrayList();				
 		}
 
@@ -405,7 +405,7 @@ namespace torneTec.MDLDParameterizationInternalLib
 			// This is the IID of the outgoing interface looked up for this provider.
 			Guid tmpIID = new Guid(0x3c173aec, 0xbb3b, 0x4229, 0x86, 0x21, 0x8b, 0xdc, 0x28, 0xd5, 0xa0, 0x16);
 			((IConnectionPointContainer) m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-			m_ConnectionPoint = (IConnectionPoint) tmpConnectionPoint;
+			m_ConnectionPoint = tmpConnectionPoint;
 			m_aEventSinkHelpers = new ArrayList();				
 		}
 
@@ -463,7 +463,7 @@ namespace torneTec.MDLDParameterizationInternalLib
 			// This is the IID of the outgoing interface looked up for this provider.
 			Guid tmpIID = new Guid(0xb73ca210, 0xdebb, 0x4e77, 0x83, 0x85, 0x2f, 0x67, 0x4e, 0x2f, 0x83, 0xd0);
 			((IConnectionPointContainer) m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-			m_ConnectionPoint = (IConnectionPoint) tmpConnectionPoint;
+			m_ConnectionPoint = tmpConnectionPoint;
 			m_aEventSinkHelpers = new ArrayList();				
 		}
 
@@ -521,7 +521,7 @@ namespace torneTec.MDLDParameterizationInternalLib
 			// This is the IID of the outgoing interface looked up for this provider.
 			Guid tmpIID = new Guid(0xd6cff97c, 0x488a, 0x40d0, 0xbb, 0x4e, 0x37, 0x3f, 0x01, 0x94, 0xe8, 0xec);
 			((IConnectionPointContainer) m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-			m_ConnectionPoint = (IConnectionPoint) tmpConnectionPoint;
+			m_ConnectionPoint = tmpConnectionPoint;
 			m_aEventSinkHelpers = new ArrayList();				
 		}
 
@@ -579,7 +579,7 @@ namespace torneTec.MDLDParameterizationInternalLib
 			// This is the IID of the outgoing interface looked up for this provider.
 			Guid tmpIID = new Guid(0x2f934af8, 0xda35, 0x475e, 0x9b, 0x38, 0xeb, 0x32, 0xd9, 0x85, 0xbc, 0x21);
 			((IConnectionPointContainer) m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-			m_ConnectionPoint = (IConnectionPoint) tmpConnectionPoint;
+			m_ConnectionPoint = tmpConnectionPoint;
 			m_aEventSinkHelpers = new ArrayList();				
 		}
 
@@ -637,7 +637,7 @@ namespace torneTec.MDLDParameterizationInternalLib
 			// This is the IID of the outgoing interface looked up for this provider.
 			Guid tmpIID = new Guid(0xb08a5196, 0x42a3, 0x4bf0, 0x80, 0x45, 0x10, 0xaa, 0xee, 0x32, 0xa2, 0x26);
 			((IConnectionPointContainer) m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-			m_ConnectionPoint = (IConnectionPoint) tmpConnectionPoint;
+			m_ConnectionPoint = tmpConnectionPoint;
 			m_aEventSinkHelpers = new ArrayList();				
 		}
 
@@ -695,7 +695,7 @@ namespace torneTec.MDLDParameterizationInternalLib
 			// This is the IID of the outgoing interface looked up for this provider.
 			Guid tmpIID = new Guid(0xd16a39d2, 0xc4f7, 0x4a02, 0x83, 0xb3, 0x78, 0xb1, 0x6c, 0x83, 0x3e, 0xf3);
 			((IConnectionPointContainer) m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-			m_ConnectionPoint = (IConnectionPoint) tmpConnectionPoint;
+			m_ConnectionPoint = tmpConnectionPoint;
 			m_aEventSinkHelpers = new ArrayList();				
 		}
 
@@ -753,7 +753,7 @@ namespace torneTec.MDLDParameterizationInternalLib
 			// This is the IID of the outgoing interface looked up for this provider.
 			Guid tmpIID = new Guid(0x933739aa, 0xdf79, 0x49f9, 0x99, 0x77, 0xa1, 0x48, 0x4a, 0x7c, 0x26, 0xd8);
 			((IConnectionPointContainer) m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-			m_ConnectionPoint = (IConnectionPoint) tmpConnectionPoint;
+			m_ConnectionPoint = tmpConnectionPoint;
 			m_aEventSinkHelpers = new ArrayList();				
 		}
 
@@ -811,7 +811,7 @@ namespace torneTec.MDLDParameterizationInternalLib
 			// This is the IID of the outgoing interface looked up for this provider.
 			Guid tmpIID = new Guid(0xdea4c28c, 0xb451, 0x4759, 0x9f, 0xc8, 0xe3, 0x59, 0xd2, 0xd3, 0x22, 0xf7);
 			((IConnectionPointContainer) m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-			m_ConnectionPoint = (IConnectionPoint) tmpConnectionPoint;
+			m_ConnectionPoint = tmpConnectionPoint;
 			m_aEventSinkHelpers = new ArrayList();				
 		}
 
@@ -869,7 +869,7 @@ namespace torneTec.MDLDParameterizationInternalLib
 			// This is the IID of the outgoing interface looked up for this provider.
 			Guid tmpIID = new Guid(0x5292bc3b, 0x6e79, 0x4a43, 0xaf, 0x08, 0xa1, 0x8a, 0xac, 0x56, 0x1d, 0x29);
 			((IConnectionPointContainer) m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-			m_ConnectionPoint = (IConnectionPoint) tmpConnectionPoint;
+			m_ConnectionPoint = tmpConnectionPoint;
 			m_aEventSinkHelpers = new ArrayList();				
 		}
 
@@ -927,7 +927,7 @@ namespace torneTec.MDLDParameterizationInternalLib
 			// This is the IID of the outgoing interface looked up for this provider.
 			Guid tmpIID = new Guid(0x5f0d40b4, 0x147e, 0x4c41, 0xb4, 0x03, 0x37, 0x0e, 0x2e, 0x12, 0xf9, 0x09);
 			((IConnectionPointContainer) m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-			m_ConnectionPoint = (IConnectionPoint) tmpConnectionPoint;
+			m_ConnectionPoint = tmpConnectionPoint;
 			m_aEventSinkHelpers = new ArrayList();				
 		}
 
